@@ -214,8 +214,26 @@ namespace PQA
             }
             
             draw_param_grid_head();
-            // The row count equals the number of records found in the chain.
-            this.superGridControl1.PrimaryGrid.VirtualRowCount = listData.Count;
+            draw_event_grid();
+            // One row per timestamp: rowStart[i] is the first record of the i-th timestamp, or
+            // record 0 for row 0, so that row also reads the header records in front of it.
+            int stamp = 0;
+            for (int j = 0; j < listData.Count; j++)
+            {
+                DBT = BitConverter.ToUInt32(listData[j].byType, 0);
+                if (DBT < type[5] || DBT > type[10])
+                {
+                    continue;
+                }
+                aFile.Seek(BitConverter.ToUInt32(listData[j].byCurrent, 0) + 12L, SeekOrigin.Begin);
+                aFile.Read(byTimeStamp, 0, 4);
+                if (rowStart.Count == 0 || BitConverter.ToInt32(byTimeStamp, 0) != stamp)
+                {
+                    rowStart.Add(rowStart.Count == 0 ? 0 : j);
+                }
+                stamp = BitConverter.ToInt32(byTimeStamp, 0);
+            }
+            this.superGridControl1.PrimaryGrid.VirtualRowCount = rowStart.Count;
             superGridControl1.Focus();
         }
 
@@ -233,6 +251,7 @@ namespace PQA
         }
 
         int nIndex = 0;
+        List<int> rowStart = new List<int>();
         private void draw_param_grid_head()
         {
             this.superGridControl1.PrimaryGrid.ShowRowGridIndex = true;
@@ -393,10 +412,9 @@ namespace PQA
         {
             DevComponents.DotNetBar.SuperGrid.GridRow gridRow = e.GridRow;
             DevComponents.DotNetBar.SuperGrid.GridPanel gridPanel = e.GridPanel;
-            // The requested row index i is not used. Each call resumes at the record cursor
-            // nIndex, so rows are filled in the order the grid asks for them, not by their
-            // position.
+            // Row i starts at its own first record, whatever order the grid asks for rows in.
             int i = gridRow.Index;
+            nIndex = rowStart[i];
             bool bFirstRecord = true;
             // Consecutive measurement records that share a timestamp are merged into one grid row.
             // When a later record's timestamp differs, its index is saved in nIndex and the method
@@ -581,8 +599,8 @@ namespace PQA
                         string strUzero = Convert.ToString(uzero);
 
                         gridRow.Cells[0].Value = current_time;
-                        gridRow.Cells[11].Value = strUneg;
-                        gridRow.Cells[12].Value = strUzero;
+                        gridRow.Cells[12].Value = strUneg;
+                        gridRow.Cells[11].Value = strUzero;
 
                         unbalStruct struct1;
                         struct1.uneg = uneg;

@@ -384,5 +384,13 @@ namespace PQA {
             }
             mydt = form.mydt;
         }
+
+        // TODO Create Report writes the Word report (ThreadFun, Word stand-in, progress)
+        public delegate void funHandle(int nValue);
+
+        // TODO Create Report writes the Word report (ThreadFun, Word stand-in, progress)
+        private void ThreadFun()
+        {
+        }
     }
 }
