@@ -1,9 +1,15 @@
 namespace PQA
 {
-    // TODO Logger view and the report wizard (Form_logger, Form_report pages)
+    /// <summary>
+    /// One report item of Form_report's quantity grid and the phases chosen for it.
+    /// </summary>
     public struct ItemReport
     {
         public string itemName;
-        public bool bL1, bL2, bL3, bN, bAll;
+        public bool bL1;
+        public bool bL2;
+        public bool bL3;
+        public bool bN;
+        public bool bAll;
     }
 }
