@@ -8,6 +8,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using ZedGraph;
 
@@ -385,12 +387,79 @@ namespace PQA {
             mydt = form.mydt;
         }
 
-        // TODO Create Report writes the Word report (ThreadFun, Word stand-in, progress)
+        /// <summary>
+        /// Fits Form_progress.SetProgressValue, which ShowProgressBar hands to myHandle.
+        /// </summary>
         public delegate void funHandle(int nValue);
 
-        // TODO Create Report writes the Word report (ThreadFun, Word stand-in, progress)
+        /// <summary>
+        /// Writes the report to strSaveFileName off the UI thread: the title, a table of the page 1
+        /// values, then one chart per chosen item and phase and per chosen harmonic order, each
+        /// drawn in zedGraphControl1 on the UI thread. The wizard closes when it is done.
+        /// </summary>
         private void ThreadFun()
         {
+            this.BeginInvoke(new MethodInvoker(ShowProgressBar));
+            string[] labels = new string[] { promptInfo10, promptInfo11, promptInfo12, promptInfo13, promptInfo14, promptInfo15, promptInfo16, promptInfo17, promptInfo18, promptInfo19 };
+            string[] values = null;
+            this.Invoke(new MethodInvoker(delegate
+            {
+                values = new string[] { textBoxX1.Text, textBoxX2.Text, textBoxX6.Text, textBoxX4.Text, textBoxX7.Text, textBoxX8.Text, textBoxX9.Text, textBoxX10.Text, textBoxX11.Text, textBoxX12.Text };
+            }));
+
+            List<MethodInvoker> charts = new List<MethodInvoker>();
+            for (int i = 0; i < itemReport.Length; i++)
+            {
+                bool[] phases = new bool[] { itemReport[i].bL1, itemReport[i].bL2, itemReport[i].bL3, itemReport[i].bN, itemReport[i].bAll };
+                for (int n = 0; n < phases.Length; n++)
+                {
+                    int nItem = i, nType = n + 1;
+                    if (phases[n])
+                    {
+                        charts.Add(delegate { CreateBmp(nItem, nType); });
+                    }
+                }
+            }
+            for (int k = 0; k < 16; k++)
+            {
+                for (int j = 0; j < 50; j++)
+                {
+                    int nItem = k / 4, nType = k % 4 + 1, nH = j + 1;
+                    if (bArrayChecked[k, j])
+                    {
+                        charts.Add(delegate { CreateHarmonicBmp(nItem, nType, nH); });
+                    }
+                }
+            }
+
+            Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
+            Document doc = wordApp.Documents.Add();
+            doc.Paragraphs.Add().Range.Text = promptInfo9;
+            Table table = doc.Tables.Add(doc.Paragraphs.Add().Range, labels.Length, 2);
+            for (int r = 0; r < labels.Length; r++)
+            {
+                table.Cell(r + 1, 1).Range.Text = labels[r];
+                table.Cell(r + 1, 2).Range.Text = values[r];
+            }
+            string strPicture = Path.Combine(Path.GetTempPath(), "PQA_chart.png");
+            for (int c = 0; c < charts.Count; c++)
+            {
+                MethodInvoker chart = charts[c];
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    chart();
+                    zedGraphControl1.MasterPane.GetImage().Save(strPicture, ImageFormat.Png);
+                }));
+                doc.Paragraphs.Add().Range.InlineShapes.AddPicture(strPicture);
+                int nValue = (c + 1) * 99 / charts.Count;
+                this.Invoke(new MethodInvoker(delegate { myHandle(nValue); }));
+            }
+            doc.SaveAs2(strSaveFileName);
+            doc.Close();
+            wordApp.Quit();
+            File.Delete(strPicture);
+            this.Invoke(new MethodInvoker(delegate { myHandle(100); }));
+            this.Invoke(new MethodInvoker(DoClose));
         }
     }
 }

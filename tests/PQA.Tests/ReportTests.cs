@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
+using DocumentFormat.OpenXml.Packaging;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using PQA;
 using Xunit;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace PQA.Tests
 {
@@ -19,10 +23,10 @@ namespace PQA.Tests
         public ReportTests()
         {
             File.WriteAllLines(file, new[] {
-                "Time,VRMS(V) L1 AVG,VRMS(V) L2 AVG,VRMS(V) L3 AVG,IRMS(A) N AVG,Energy(kWh) ALL,FREQ(Hz) AVG,PF L1 AVG,VHarmonic(V) L1 3'th AVG",
-                "2026/12/01 10:00:00,230,231,232,1.5,0,50,0.9,2.5",
-                "2026/12/01 10:01:00,229,230,231,1.6,0.5,50.1,0.91,2.6",
-                "2026/12/01 10:02:00,231,232,233,1.4,1,49.9,0.92,2.4" });
+                "Time,VRMS(V) L1 AVG,VRMS(V) L2 AVG,VRMS(V) L3 AVG,IRMS(A) N AVG,Energy(kWh) ALL,FREQ(Hz) AVG,PF L1 AVG,VHarmonic(V) L1 3'th AVG,VTHD(%) L1 AVG,VTHD(%) L2 AVG",
+                "2026/12/01 10:00:00,230,231,232,1.5,0,50,0.9,2.5,3,3.1",
+                "2026/12/01 10:01:00,229,230,231,1.6,0.5,50.1,0.91,2.6,3.2,3.3",
+                "2026/12/01 10:02:00,231,232,233,1.4,1,49.9,0.92,2.4,3.1,3.0" });
             Form_main.OpenFileName = file;
             report = new Form_report(new Form_logger());
             report.Show();
@@ -146,6 +150,47 @@ namespace PQA.Tests
             Assert.True(Find<GroupPanel>("groupPanel2").Visible);
             Assert.False(Find<GroupPanel>("groupPanel4").Visible);
             Assert.Equal("Next>", next.Text);
+        }
+
+        [Fact]
+        public void CreateReportWritesTheWordDocumentAndClosesTheWizard()
+        {
+            string[] boxes = { "textBoxX1", "textBoxX2", "textBoxX6", "textBoxX4", "textBoxX7", "textBoxX8", "textBoxX9", "textBoxX10", "textBoxX11", "textBoxX12" };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                Find<TextBoxX>(boxes[i]).Text = "value " + i;
+            }
+            ClickCell(0, 3);
+            foreach (int row in new[] { 6, 15, 18, 21 })
+            {
+                ClickCell(row, 0);
+            }
+            Find<CheckBoxX>("checkBoxX3").Checked = true;
+            Find<CheckBoxX>("checkBoxX5").Checked = true;
+            Find<ComboBoxEx>("comboBoxEx1").SelectedIndex = 1;
+            string docx = Path.GetTempFileName() + ".docx";
+            typeof(Form_report).GetField("strSaveFileName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(report, docx);
+
+            // Started the way Create Report starts it, once the file is chosen.
+            new Thread((ThreadStart)Delegate.CreateDelegate(typeof(ThreadStart), report, "ThreadFun")) { IsBackground = true }.Start();
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!report.IsDisposed && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+
+            Assert.True(report.IsDisposed);
+            using (WordprocessingDocument document = WordprocessingDocument.Open(docx, false))
+            {
+                W.Body body = document.MainDocumentPart.Document.Body;
+                Assert.Equal("Report", body.Elements<W.Paragraph>().First().InnerText);
+                string[] labels = { "Device Model:", "Serial Number:", "Data Range:", "Wiring Configuration:", "Nominal Voltage(V):", "Nominal Frequency(Hz):", "Current Clamp Model:", "Monitoring Location:", "Company:", "Operator:" };
+                Assert.Equal(labels.Select((label, i) => label + "|value " + i),
+                    body.Elements<W.Table>().Single().Elements<W.TableRow>().Select(row => string.Join("|", row.Elements<W.TableCell>().Select(cell => cell.InnerText))));
+                Assert.Equal(6, body.Descendants<DocumentFormat.OpenXml.Drawing.Pictures.Picture>().Count());
+            }
+            File.Delete(docx);
         }
     }
 }
