@@ -13,7 +13,7 @@ namespace PQA
     /// </summary>
     public static class Language
     {
-        public static string strXmlFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "En.xml");
+        public static readonly string strXmlFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "En.xml");
         /// <summary>
         /// Whether the language file was there when the program started.
         /// </summary>

@@ -10,11 +10,11 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 
 namespace DevComponents.DotNetBar.SuperGrid
 {
-    public enum ColumnSortMode { None, Single, Multiple }
+    public enum ColumnSortMode { None }
 
-    public enum SortDirection { None, Ascending, Descending }
+    public enum SortDirection { None, Descending }
 
-    public enum ColumnAutoSizeMode { NotSet, None, Fill }
+    public enum ColumnAutoSizeMode { None, Fill }
 
     /// <summary>A column whose EditorType is this shows its cells as checkboxes.</summary>
     public class GridCheckBoxXEditControl : CheckBox { }
@@ -143,8 +143,8 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
             View = new DataGridViewTextBoxColumn();
             CellStyles = new CellVisualStyles();
-            CellStyles.Default.Changed = ShowHeader;
-            ShowHeader();
+            CellStyles.Default.Changed = ApplyToView;
+            ApplyToView();
         }
 
         internal GridPanel Panel { get; set; }
@@ -157,13 +157,13 @@ namespace DevComponents.DotNetBar.SuperGrid
         public string Name
         {
             get { return name; }
-            set { name = value; ShowHeader(); }
+            set { name = value; ApplyToView(); }
         }
 
         public string HeaderText
         {
             get { return headerText; }
-            set { headerText = value; ShowHeader(); }
+            set { headerText = value; ApplyToView(); }
         }
 
         public int Width
@@ -182,7 +182,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                 View = typeof(GridCheckBoxXEditControl).IsAssignableFrom(value)
                     ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                 View.Width = old.Width;
-                ShowHeader();
+                ApplyToView();
                 if (Panel != null)
                 {
                     Panel.Grid.ReplaceColumn(old, View);
@@ -195,7 +195,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             get { return View is DataGridViewCheckBoxColumn; }
         }
 
-        private void ShowHeader()
+        private void ApplyToView()
         {
             View.HeaderText = headerText ?? name;
             View.SortMode = DataGridViewColumnSortMode.NotSortable;
