@@ -52,11 +52,6 @@ namespace DevComponents.DotNetBar.SuperGrid
     {
         private object value;
 
-        public GridCell()
-        {
-            AllowEdit = true;
-        }
-
         internal GridRow Row { get; set; }
 
         public object Value
