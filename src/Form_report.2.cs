@@ -115,6 +115,7 @@ namespace PQA
 
             // The layout needs a Graphics to measure text.
             mp.SetLayout(g, PaneLayout.SingleColumn);
+            g.Dispose();
             zedGraphControl1.AxisChange();
 
 
@@ -270,6 +271,7 @@ namespace PQA
             zedGraphControl1.IsShowPointValues = true;
             Graphics g = zedGraphControl1.CreateGraphics();
             mp.SetLayout(g, PaneLayout.SingleColumn);
+            g.Dispose();
             zedGraphControl1.AxisChange();
         }
         //Add Sample Data

@@ -448,7 +448,10 @@ namespace PQA {
                 this.Invoke(new MethodInvoker(delegate
                 {
                     chart();
-                    zedGraphControl1.MasterPane.GetImage().Save(strPicture, ImageFormat.Png);
+                    using (Bitmap image = zedGraphControl1.MasterPane.GetImage())
+                    {
+                        image.Save(strPicture, ImageFormat.Png);
+                    }
                 }));
                 doc.Paragraphs.Add().Range.InlineShapes.AddPicture(strPicture);
                 int nValue = (c + 1) * 99 / charts.Count;

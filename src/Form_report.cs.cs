@@ -303,11 +303,13 @@ namespace PQA
                     // Cancelling the save dialog steps back to the options step, so Next can open
                     // the dialog again.
                     flag--;
+                    save_dialog.Dispose();
                     return;
                 }
                 else
                 {
                     strSaveFileName = save_dialog.FileName;
+                    save_dialog.Dispose();
                 }
 
                 // The report is written off the UI thread. As a background thread it does not keep
