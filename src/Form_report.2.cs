@@ -258,7 +258,7 @@ namespace PQA
                     strParamL = itemReport[nItem].itemName;
                 }
 
-                // MIN, AVG, MAX order means the MAX curve sets the Y scale.
+                // The last curve added sets the Y scale from all three curves.
                 add_pane_to_master(itemReport[nItem].itemName, strParamL, "MIN", p);
                 add_pane_to_master(itemReport[nItem].itemName, strParamL, "AVG", p);
                 add_pane_to_master(itemReport[nItem].itemName, strParamL, "MAX", p);
@@ -297,9 +297,10 @@ namespace PQA
             LineItem curve = myPane.AddCurve(str, null, y, color, SymbolType.None);
             curve.Line.Width = 2f;
             
-            // After sorting, y[0] is the minimum, y[y.Length / 2] the median and y[y.Length - 1]
-            // the maximum. Every call overwrites the Y scale, so the last curve added to a pane
-            // decides it.
+            // y takes the values of every curve in the pane so far, so the scale that the last
+            // curve's call sets covers them all. After sorting, y[0] is the minimum,
+            // y[y.Length / 2] the median and y[y.Length - 1] the maximum.
+            y = myPane.CurveList.SelectMany(c => Enumerable.Range(0, c.Points.Count).Select(k => c.Points[k].Y)).ToArray();
             System.Array.Sort(y);
             // All values equal: a fixed band of 0.1 either side, e.g. all 230 gives 229.9 to
             // 230.1.
@@ -313,17 +314,17 @@ namespace PQA
                 myPane.YAxis.Scale.Max = y[y.Length - 1] + (y[y.Length - 1] - y[0]) * 20.0;
                 myPane.YAxis.Scale.Min = y[0] - (y[y.Length - 1] - y[0]) * 20.0;
             }
-            else if(y[y.Length - 1] - y[y.Length / 2] >1 && y[y.Length - 1] - y[y.Length / 2] <10)
+            else if(y[y.Length - 1] - y[y.Length / 2] >= 1 && y[y.Length - 1] - y[y.Length / 2] <10)
             {
                 myPane.YAxis.Scale.Max = y[y.Length - 1] + (y[y.Length - 1] - y[0]) * 9;
                 myPane.YAxis.Scale.Min = y[0] - (y[y.Length - 1] - y[0]) * 9;
             }
-            else if(y[y.Length - 1] - y[y.Length / 2]>10 && y[y.Length - 1] - y[y.Length / 2]<100)
+            else if(y[y.Length - 1] - y[y.Length / 2] >= 10 && y[y.Length - 1] - y[y.Length / 2]<100)
             {
                 myPane.YAxis.Scale.Max = y[y.Length - 1] + (y[y.Length - 1] - y[0]) * 4;
                 myPane.YAxis.Scale.Min = y[0] -  (y[y.Length - 1] - y[0]) * 4;
             }
-            else if(y[y.Length - 1] - y[y.Length / 2]>100)
+            else if(y[y.Length - 1] - y[y.Length / 2] >= 100)
             {
                 myPane.YAxis.Scale.Max = y[y.Length - 1] + (y[y.Length - 1] - y[0]) * 1;
                 myPane.YAxis.Scale.Min = y[0] - (y[y.Length - 1] - y[0]) * 1;
