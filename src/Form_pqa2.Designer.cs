@@ -162,7 +162,7 @@ namespace PQA
             this.Name = "Form_pqa2";
             this.Text = "Form_pqa2";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form_GOSTData_Load);
+            this.Load += new System.EventHandler(this.Form_pqa2_Load);
             ((System.ComponentModel.ISupportInitialize)(this.superTabControl1)).EndInit();
             this.superTabControl1.ResumeLayout(false);
             this.superTabControlPanel1.ResumeLayout(false);

@@ -87,7 +87,7 @@ namespace PQA
         FileStream aFile = new FileStream(Form_main.OpenFileName, FileMode.Open, FileAccess.Read);
         DateTime lastTime = new DateTime(1970, 1, 1);
         DateTime currentTime = new DateTime(1970, 1, 1);
-        uint tmp, tmp1, DBT, DL;
+        uint nextOffset, DBT, DL;
 
         /// <summary>
         /// 数据文件链表结构体定义
@@ -151,7 +151,7 @@ namespace PQA
             public float[][] fHarm;
         };
 
-        private void Form_GOSTData_Load(object sender, EventArgs e)
+        private void Form_pqa2_Load(object sender, EventArgs e)
         {
             if (Language.bExistEnXml)
             {
@@ -183,18 +183,17 @@ namespace PQA
             listData.Add(struct1);
 
             // uint.MaxValue marks the end of the chain.
-            tmp1 = uint.MaxValue;
-            tmp = BitConverter.ToUInt32(struct1.byNext, 0);
+            nextOffset = BitConverter.ToUInt32(struct1.byNext, 0);
             HashSet<uint> visitedOffsets = new HashSet<uint>();
             // Seeded with the first record so that a link back to offset 24 also stops the walk.
             visitedOffsets.Add(24);
             // The walk also stops when a header would run past the end of file or when an offset
             // repeats, so a looping or cut-off chain still ends.
-            while (tmp != tmp1)
+            while (nextOffset != uint.MaxValue)
             {
-                // The cast to long keeps tmp + 12 from wrapping for offsets near uint.MaxValue.
-                // HashSet.Add returns false for an offset already seen.
-                if ((long)tmp + 12 > aFile.Length || !visitedOffsets.Add(tmp))
+                // The cast to long keeps nextOffset + 12 from wrapping for offsets near
+                // uint.MaxValue. HashSet.Add returns false for an offset already seen.
+                if ((long)nextOffset + 12 > aFile.Length || !visitedOffsets.Add(nextOffset))
                 {
                     break;
                 }
@@ -204,13 +203,13 @@ namespace PQA
                 struct2.byType = new byte[4];
                 struct2.byLength = new byte[4];
 
-                struct2.byCurrent = BitConverter.GetBytes(tmp);
-                aFile.Seek(tmp, SeekOrigin.Begin);
+                struct2.byCurrent = BitConverter.GetBytes(nextOffset);
+                aFile.Seek(nextOffset, SeekOrigin.Begin);
                 aFile.Read(struct2.byNext, 0, 4);
                 aFile.Read(struct2.byType, 0, 4);
                 aFile.Read(struct2.byLength, 0, 4);
                 listData.Add(struct2);
-                tmp = BitConverter.ToUInt32(struct2.byNext, 0);
+                nextOffset = BitConverter.ToUInt32(struct2.byNext, 0);
             }
             
             draw_param_grid_head();
@@ -411,10 +410,8 @@ namespace PQA
         private void superGridControl1_LoadVirtualRow(object sender, GridVirtualRowEventArgs e)
         {
             DevComponents.DotNetBar.SuperGrid.GridRow gridRow = e.GridRow;
-            DevComponents.DotNetBar.SuperGrid.GridPanel gridPanel = e.GridPanel;
-            // Row i starts at its own first record, whatever order the grid asks for rows in.
-            int i = gridRow.Index;
-            nIndex = rowStart[i];
+            // Each row starts at its own first record, whatever order the grid asks for rows in.
+            nIndex = rowStart[gridRow.Index];
             bool bFirstRecord = true;
             // Consecutive measurement records that share a timestamp are merged into one grid row.
             // When a later record's timestamp differs, its index is saved in nIndex and the method
@@ -458,8 +455,7 @@ namespace PQA
                     aFile.Seek(BitConverter.ToInt32(listData[j].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
                     aFile.Read(byStartTime, 0, 4);
-                    long aa1 = BitConverter.ToInt32(byStartTime, 0);
-                    dt1 = dt1.AddSeconds(aa1);
+                    dt1 = dt1.AddSeconds(BitConverter.ToInt32(byStartTime, 0));
                     pqa2data.strStartTime = dt1.ToString("yyyy/MM/dd HH:mm:ss");
                 }
                 else if (DBT == type[3])
@@ -467,8 +463,7 @@ namespace PQA
                     aFile.Seek(BitConverter.ToInt32(listData[j].byCurrent, 0), SeekOrigin.Begin);
                     aFile.Seek(12, SeekOrigin.Current);
                     aFile.Read(byEndTime, 0, 4);
-                    long aa2 = BitConverter.ToInt32(byEndTime, 0);
-                    dt1 = dt1.AddSeconds(aa2);
+                    dt1 = dt1.AddSeconds(BitConverter.ToInt32(byEndTime, 0));
                     pqa2data.strEndTime = dt1.ToString("yyyy/MM/dd HH:mm:ss");
                 }
                 else if (DBT == type[5] || DBT == type[6] || DBT == type[7] || DBT == type[8]
@@ -479,9 +474,7 @@ namespace PQA
                     // Every measurement payload starts with a 4-byte seconds count right after the
                     // 12-byte header. The values read in the branches below follow it in order.
                     aFile.Read(byTimeStamp, 0, 4);
-                    long tt = BitConverter.ToInt32(byTimeStamp, 0);
-
-                    dt1 = dt1.AddSeconds(tt);            //按时间戳累加时间
+                    dt1 = dt1.AddSeconds(BitConverter.ToInt32(byTimeStamp, 0));            //按时间戳累加时间
 
                     // In a custom format, '/' and ':' are the culture's date and time separators,
                     // so this text depends on the current culture.
