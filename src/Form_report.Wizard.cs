@@ -32,8 +32,7 @@ namespace PQA
             string strBeginTime;
             // Row 1 is the first data row, because row 0 holds the column headers read below. If
             // the text contains a double space, the first space character in it is removed.
-            bool mybool = mydt.Rows[1][0].ToString().Contains("  ");
-            if (mybool)
+            if (mydt.Rows[1][0].ToString().Contains("  "))
             {
                 int space1 = mydt.Rows[1][0].ToString().IndexOf(' ');
                 strBeginTime = mydt.Rows[1][0].ToString().Remove(space1, 1);
@@ -45,8 +44,7 @@ namespace PQA
 
             string strEndTime;
             // The last row gives the end of the logged span. The same first-space removal applies.
-            mybool = mydt.Rows[mydt.Rows.Count - 1][0].ToString().Contains("  ");
-            if (mybool)
+            if (mydt.Rows[mydt.Rows.Count - 1][0].ToString().Contains("  "))
             {
                 int space2 = mydt.Rows[mydt.Rows.Count - 1][0].ToString().IndexOf(' ');
                 strEndTime = mydt.Rows[mydt.Rows.Count - 1][0].ToString().Remove(space2, 1);
@@ -88,23 +86,23 @@ namespace PQA
             }
 
             int firstSpace = 0;
-            string strTemp = "";
+            string strPrefix = "";
             // Column 0 holds the timestamp, so the header scan starts at column 1.
             for (int j = 1; j < mydt.Columns.Count; j++)
             {
-                string mystr = mydt.Rows[0][j].ToString();
+                string strHeader = mydt.Rows[0][j].ToString();
                 // The prefix is the header text before the first '(' or space, or before the first
                 // space for headers containing "Energy(". A header with neither character makes
                 // IndexOf return -1, and Substring then throws.
-                if (mystr.Contains("Energy("))
+                if (strHeader.Contains("Energy("))
                 {
-                    firstSpace = mystr.IndexOf(' ');
-                    strTemp = mystr.Substring(0, firstSpace);
+                    firstSpace = strHeader.IndexOf(' ');
+                    strPrefix = strHeader.Substring(0, firstSpace);
                 }
                 else
                 {
-                    firstSpace = mystr.IndexOfAny(new char[2] { '(', ' ' });
-                    strTemp = mystr.Substring(0, firstSpace);
+                    firstSpace = strHeader.IndexOfAny(new char[2] { '(', ' ' });
+                    strPrefix = strHeader.Substring(0, firstSpace);
                 }
 
                 for (int i = 0; i < iRow; ++i)
@@ -113,35 +111,35 @@ namespace PQA
                     // name, so the equality test below can match them. This ties EnergyP/S/Q to
                     // rows 18-20 and PF/cosΦ to rows 15-16 of log_items. PF and cosΦ also relabel
                     // their grid cells.
-                    if (i == 18 && strTemp == "EnergyP")
+                    if (i == 18 && strPrefix == "EnergyP")
                     {
                         itemReport[i].itemName = "EnergyP";
                     }
-                    else if (i == 19 && strTemp == "EnergyS")
+                    else if (i == 19 && strPrefix == "EnergyS")
                     {
                         itemReport[i].itemName = "EnergyS";
                     }
-                    else if (i == 20 && strTemp == "EnergyQ")
+                    else if (i == 20 && strPrefix == "EnergyQ")
                     {
                         itemReport[i].itemName = "EnergyQ";
                     }
-                    else if (i == 15 && strTemp == "PF")
+                    else if (i == 15 && strPrefix == "PF")
                     {
                         gridCell91.Value = "PF";
                         itemReport[i].itemName = "PF";
                     }
-                    else if (i == 16 && strTemp == "cosΦ")
+                    else if (i == 16 && strPrefix == "cosΦ")
                     {
                         gridCell97.Value = "cosΦ";
                         itemReport[i].itemName = "cosΦ";
                     }
 
-                    if (strTemp == itemReport[i].itemName)
+                    if (strPrefix == itemReport[i].itemName)
                     {
                         // Phase markers are tested in the order L1, L2, L3, " N ", ALL. The spaces
                         // around N stop other letters N from matching. A matching header with no
                         // marker is counted as L1.
-                        if (mystr.Contains("L1"))
+                        if (strHeader.Contains("L1"))
                         {
                             if (itemReport[i].bL1 == false)
                             {
@@ -151,7 +149,7 @@ namespace PQA
                                 cell1.Value = true;
                             }
                         }
-                        else if (mystr.Contains("L2"))
+                        else if (strHeader.Contains("L2"))
                         {
                             if (itemReport[i].bL2 == false)
                             {
@@ -161,7 +159,7 @@ namespace PQA
                                 cell1.Value = true;
                             }
                         }
-                        else if (mystr.Contains("L3"))
+                        else if (strHeader.Contains("L3"))
                         {
                             if (itemReport[i].bL3 == false)
                             {
@@ -171,7 +169,7 @@ namespace PQA
                                 cell1.Value = true;
                             }
                         }
-                        else if (mystr.Contains(" N "))
+                        else if (strHeader.Contains(" N "))
                         {
                             if (itemReport[i].bN == false)
                             {
@@ -181,7 +179,7 @@ namespace PQA
                                 cell1.Value = true;
                             }
                         }
-                        else if (mystr.Contains("ALL"))
+                        else if (strHeader.Contains("ALL"))
                         {
                             if (itemReport[i].bAll == false)
                             {
@@ -236,17 +234,17 @@ namespace PQA
 
         private void buttonBack_Click(object sender, EventArgs e)
         {
-            // flag is the wizard step: 0 is the time span, 1 is the quantities grid, 2 is the
-            // options. Back is disabled at step 0, so flag stays at 0 or above.
-            --flag;
-            if (flag == 1)
+            // nStep is the wizard step: 0 is the time span, 1 is the quantities grid, 2 is the
+            // options. Back is disabled at step 0, so nStep stays at 0 or above.
+            --nStep;
+            if (nStep == 1)
             {
                 groupPanel2.Visible = true;
                 groupPanel4.Visible = false;
                 // Leaving the last step restores the Next caption that was replaced there.
                 buttonNext.Text = promptInfo7 + ">";
             }
-            else if (flag == 0)
+            else if (nStep == 0)
             {
                 groupPanel1.Visible = true;
                 groupPanel2.Visible = false;
@@ -257,20 +255,20 @@ namespace PQA
         private void buttonNext_Click(object sender, EventArgs e)
         {
             // Step 3 is not a page. It writes the report from the choices made so far.
-            ++flag;
-            if (flag == 1)
+            ++nStep;
+            if (nStep == 1)
             {
                 groupPanel1.Visible = false;
                 groupPanel2.Visible = true;
                 buttonBack.Enabled = true;
             }
-            else if (flag == 2)
+            else if (nStep == 2)
             {
                 groupPanel2.Visible = false;
                 groupPanel4.Visible = true;
                 buttonNext.Text = promptInfo8;
             }
-            else if (flag == 3)
+            else if (nStep == 3)
             {
                 // The selection change handler saves checkboxes only when the selection moves. The
                 // current entry's boxes must be stored here, or the last edits would be lost.
@@ -302,7 +300,7 @@ namespace PQA
                 {
                     // Cancelling the save dialog steps back to the options step, so Next can open
                     // the dialog again.
-                    flag--;
+                    nStep--;
                     save_dialog.Dispose();
                     return;
                 }

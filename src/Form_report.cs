@@ -15,8 +15,8 @@ using ZedGraph;
 
 namespace PQA {
     public partial class Form_report : Form {
-        private Form_report.funHandle myHandle;
-        private int flag;
+        private funHandle myHandle;
+        private int nStep;
         private string strSaveFileName;
         private bool bShow;
         private bool bBtn1;
