@@ -372,11 +372,10 @@ namespace PQA
             string str_unit_1 = "";
             for (int i = 0; i < mydt.Columns.Count; i++)
             {
-                string item1 = mydt.Rows[0][i].ToString();
+                string item = mydt.Rows[0][i].ToString();
 
-                if(item1.Contains(str_item)&&item1.Contains("(")&&item1.Contains(")"))
+                if(item.Contains(str_item)&&item.Contains("(")&&item.Contains(")"))
                 {
-                    string item = mydt.Rows[0][i].ToString();
                     string[] str_range = item.Split(new char[] { '(', ')' });
                     if (str_range[1] != null)
                     {
@@ -387,7 +386,7 @@ namespace PQA
             return str_unit_1;
         }
         //2019-07-01 add for determine param length
-        private int get_paramL_length(string str_item1,string str_item2 )
+        private int get_paramL_length(string str_log_item,string str_log_type )
         {
             // Returns the length of the second space-separated token of the first AVG header for
             // the item, skipping ALL columns, or 0 when none matches. A length of 3 is taken as a
@@ -395,12 +394,11 @@ namespace PQA
             string str_length = "";
             for (int i = 0; i < mydt.Columns.Count; i++)
             {
-                string item1 = mydt.Rows[0][i].ToString();
+                string item = mydt.Rows[0][i].ToString();
 
-                if (item1.Contains(str_item1)&&item1.Contains(str_item2)&&!item1.Contains("ALL"))
+                if (item.Contains(str_log_item)&&item.Contains(str_log_type)&&!item.Contains("ALL"))
                 {
-                    string item = mydt.Rows[0][i].ToString();
-                    string[] str_range = item.Split(new char[] { ' ', ' ' });
+                    string[] str_range = item.Split(new char[] { ' ' });
                     if (str_range[1] != null)
                     {
                         str_length = str_range[1];
